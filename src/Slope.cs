@@ -16,7 +16,7 @@ namespace LORDATIX.Units.Categories {
 		/// </summary>
 		protected override double CalculateScaleFactorDouble( eUnit aiOldUnit, eUnit aiNewUnit ) {
 			if ( ( aiOldUnit == eUnit.MetersPerKM ) && ( aiNewUnit == eUnit.MillimetersPerKilometer ) ) {
-				return ( ( double )1000 );
+				return ( MeterPerKilometerToMillimeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.MetersPerKM ) && ( aiNewUnit == eUnit.InchesPerMile ) ) {
 				// An inch per mile is one part in 63,360, so 1 m/km (0.001) is 63.36 in/mi.
@@ -24,68 +24,67 @@ namespace LORDATIX.Units.Categories {
 			}
 			else if ( ( aiOldUnit == eUnit.MetersPerKM ) && ( aiNewUnit == eUnit.MillimeterPerMeter ) ) {
 				// Both mean one part in a thousand, so 5 m/km is 5 mm/m.
-				return ( ( double )1 );
+				return ( MeterPerKilometerToMillimeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.MeterPerMeter ) && ( aiNewUnit == eUnit.InchesPerMile ) ) {
 				// A mile holds 63,360 inches, so a 0.01 grade is 633.6 in/mi.
 				return ( MeterPerMeterToInchPerMile );
 			}
 			else if ( ( aiOldUnit == eUnit.MeterPerMeter ) && ( aiNewUnit == eUnit.MetersPerKM ) ) {
-				return ( ( double )1000 );
+				return ( MeterPerMeterToMeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.MeterPerMeter ) && ( aiNewUnit == eUnit.MillimeterPerMeter ) ) {
-				return ( ( double )1000 );
+				return ( MeterPerMeterToMillimeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.MeterPerMeter ) && ( aiNewUnit == eUnit.MillimetersPerKilometer ) ) {
 				// A millionfold step, so 0.002 m/m is 2,000 mm/km.
 				return ( MeterPerMeterToMillimeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.MetersPerKM ) && ( aiNewUnit == eUnit.MeterPerMeter ) ) {
-				return ( ( double )0.001 );
+				return ( MeterPerKilometerToMeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.InchesPerMile ) && ( aiNewUnit == eUnit.MeterPerMeter ) ) {
 				return ( InchesPerMileToMeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.InchesPerMile ) && ( aiNewUnit == eUnit.MetersPerKM ) ) {
-				// This is 1000 / 63,360. The literal matches InchesPerMileToMetersPerKm and must
-				// stay in step with it.
-				return ( ( double )0.01578282828282828 );
+				// This is 1000 / 63,360.
+				return ( InchesPerMileToMetersPerKm );
 			}
 			else if ( ( aiOldUnit == eUnit.InchesPerMile ) && ( aiNewUnit == eUnit.MillimetersPerKilometer ) ) {
 				return ( InchesPerMileToMillimeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.InchesPerMile ) && ( aiNewUnit == eUnit.MillimeterPerMeter ) ) {
 				// This equals the in/mi to m/km factor, because mm/m and m/km are the same ratio.
-				return ( ( double )0.01578282828282828 );
+				return ( InchesPerMileToMillimeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimeterPerMeter ) && ( aiNewUnit == eUnit.MetersPerKM ) ) {
-				return ( ( double )1 );
+				return ( MillimeterPerMeterToMeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimeterPerMeter ) && ( aiNewUnit == eUnit.InchesPerMile ) ) {
 				return ( MillimeterPerMeterToInchPerMile );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimeterPerMeter ) && ( aiNewUnit == eUnit.MillimetersPerKilometer ) ) {
-				return ( ( double )1000 );
+				return ( MillimeterPerMeterToMillimeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimeterPerMeter ) && ( aiNewUnit == eUnit.MeterPerMeter ) ) {
-				return ( ( double )0.001 );
+				return ( MillimeterPerMeterToMeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimetersPerKilometer ) && ( aiNewUnit == eUnit.InchesPerMile ) ) {
 				return ( MillimeterPerKilometerToInchPerMile );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimetersPerKilometer ) && ( aiNewUnit == eUnit.MetersPerKM ) ) {
-				return ( ( double )0.001 );
+				return ( MillimeterPerKilometerToMeterPerKilometer );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimetersPerKilometer ) && ( aiNewUnit == eUnit.MeterPerMeter ) ) {
 				return ( MillimeterPerKilometerToMeterPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.MillimetersPerKilometer ) && ( aiNewUnit == eUnit.MillimeterPerMeter ) ) {
-				return ( ( double )0.001 );
+				return ( MillimeterPerKilometerToMillimeterPerMeter );
 			}
 
 			// Zero marks an unsupported pair, including a unit converted to itself. A caller that
 			// multiplies without checking gets 0 rather than an error.
-			return ( ( double )0 );
+			return ( 0.0 );
 		}
 		/// <summary>
 		/// The double result is narrowed to float, so factors such as 63.36000000000001 lose

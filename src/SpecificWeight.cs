@@ -24,13 +24,13 @@ namespace LORDATIX.Units.Categories {
 		/// </summary>
 		protected override double CalculateScaleFactorDouble( eUnit aiOldUnit, eUnit aiNewUnit ) {
 			if ( ( aiOldUnit == eUnit.SpcWtPsiPerInch ) && ( aiNewUnit == eUnit.SpcWtMPaPerMeter ) ) {
-				return ( ( double )PsiPerInchToMegaPascalPerMeter );
+				return ( PsiPerInchToMegaPascalPerMeter );
 			}
 			else if ( ( aiOldUnit == eUnit.SpcWtMPaPerMeter ) && ( aiNewUnit == eUnit.SpcWtPsiPerInch ) ) {
-				return ( ( double )MegaPascalPerMeterToPsiPerInch );
+				return ( MegaPascalPerMeterToPsiPerInch );
 			}
 
-			return ( ( double )0 );
+			return ( 0.0 );
 		}
 		protected override float CalculateScaleFactorSingle( eUnit aiOldUnit, eUnit aiNewUnit ) {
 			// The cast keeps about seven significant digits of each factor.
