@@ -37,11 +37,11 @@ namespace LORDATIX.Units.Categories
             // Maturity
             if (aiOldUnit == eUnit.DegreeFHours && aiNewUnit == eUnit.DegreeCHours)
             {
-                return System.Convert.ToDouble(cfDeltaFtoC);
+                return cfDeltaFtoC;
             }
             else if (aiOldUnit == eUnit.DegreeCHours && aiNewUnit == eUnit.DegreeFHours)
             {
-                return System.Convert.ToDouble(cfDeltaCtoF);
+                return cfDeltaCtoF;
             }
 
             
