@@ -41,24 +41,23 @@ namespace LORDATIX.Units.Categories
         /// </summary>
         internal const double cFTtoM = 0.3048;
         internal const double MeterToFoot = 3.280839895013123;
-        private const double MMtoFT = 3.280839895013123 / 1000.0;
-        private const double MMtoMiles = 1.0 / 1000.0 / 1609.344;
+        private const double MMtoFT = MeterToFoot / 1000.0;
+        private const double MMtoMiles = MMtoM / MilesToMeters;
         /// <summary>
-        /// 0.3048006096012192 m is 1200/3937 m, the US survey foot. The other UsFoot* factors are
-        /// derived from this value.
+        /// UsFootToMeters, 0.3048006096012192 m, is 1200/3937 m, the US survey foot. The other
+        /// UsFoot* factors are derived from this value.
         /// </summary>
-        private const double UsFootToCentimeter = 0.3048006096012192 * 100.0;
+        private const double UsFootToCentimeter = UsFootToMeters * 100.0;
         /// <summary>
-        /// One US survey foot equals 3937/3937 × 1.000002 international feet, that is (1200/3937) /
-        /// 0.3048 ≈ 1.000002.
+        /// One US survey foot equals (1200/3937) / 0.3048 ≈ 1.000002 international feet.
         /// </summary>
         private const double UsFootToFoot = 1.000002000004;
         private const double UsFootToInch = 12.000024000048;
         private const double UsFootToMiles = 0.00018939431818257576;
-        private const double UsFootToKilometer = 0.3048006096012192 / 1000.0;
+        private const double UsFootToKilometer = UsFootToMeters / 1000.0;
         private const double UsFootToMil = 12000.024000048;
         private const double UsFootToMeters = 0.3048006096012192;
-        private const double UsFootToMillimeter = 0.3048006096012192 * 1000.0;
+        private const double UsFootToMillimeter = UsFootToMeters * 1000.0;
         /// <summary>
         /// This is the exact inverse of the US survey foot. For example, 1200 m × 3937/1200 = 3937
         /// US feet.
@@ -71,26 +70,26 @@ namespace LORDATIX.Units.Categories
         private const double FootToUsFoot = 0.999998;
 
         internal const double MtoIn = 39.37007874015748;
-        private const double CentimeterToFoot = 1.0 / 30.48;
-        private const double CentimeterToInch = 1.0 / 2.54;
+        private const double CentimeterToFoot = 1.0 / FeetToCentimeters;
+        private const double CentimeterToInch = 1.0 / InchesToCentimeters;
         private const double CentimeterToKilometer = 1.0 / 100000.0;
         private const double CentimeterToMeter = 1.0 / 100.0;
-        private const double CentimeterToMile = 1.0 / 160934.4;
-        private const double CentimeterToMil = 1000.0 / 2.54;
+        private const double CentimeterToMile = 1.0 / MileToCentimeter;
+        private const double CentimeterToMil = cInToMils / InchesToCentimeters;
         private const double CentimeterToMillimeter = 10.0;
         private const double CentimeterToUsFoot = 0.032808333333333335;
         private const double MeterToMil = 39370.07874015748;
         private const double MilToInch = 0.001;
         private const double MilToCentimeter = 0.00254;
-        private const double MilToFoot = 2.54e-5 / 0.3048;
-        private const double MilToKilometer = 2.54e-5 / 1000.0;
+        private const double MilToFoot = MilToMeter / cFTtoM;
+        private const double MilToKilometer = MilToMeter / 1000.0;
         private const double MilToMeter = 2.54e-5;
-        private const double MilToMile = 2.54e-5 / 1609.344;
+        private const double MilToMile = MilToMeter / MilesToMeters;
         private const double MilToUsFoot = 8.333316666666667e-05;
         private const double MilToMillimeter = 0.0254;
         private const double MetersToCentimeters = 100.0;
         private const double KilometerToCentimeter = 1000.0 * 100.0;
-        private const double KilometerToInch = 1.0 / 2.54 / 1.0e-5;
+        private const double KilometerToInch = CentimeterToInch / CentimeterToKilometer;
         private const double KilometerToMil = 3.937007874015748e+07;
         internal const double KilometerToFeet = 3280.839895013123;
         internal const double KilometerToMeter = 1.0e3;
@@ -101,12 +100,11 @@ namespace LORDATIX.Units.Categories
         internal const double MMtoM = 1.0/1000.0;
         private const double MMtoKM = 1.0 / 1000.0 / 1000.0;
         private const double MillimetersToCentimeters = 10.0 / 100.0;
-        internal const double MillimetersToInches = 1.0 / 2.54 / 10.0;  // CMtoIN/10 = same
+        internal const double MillimetersToInches = CentimeterToInch / 10.0;
         /// <summary>
-        /// 1 mm is 1/0.0254 in = 39.37 in/1000, which is 39.37007874 mils, the same numeric value
-        /// as MtoIn.
+        /// 1 mm is 1/0.0254 in = 39.37 in/1000, which is 39.37007874 mils.
         /// </summary>
-        private const double MillimeterToMil = 1.0 / 2.54e-5 / 1000.0;
+        private const double MillimeterToMil = 1.0 / MilToMeter / 1000.0;
         private const double MillimetersToUsFoot = 0.0032808333333333335;
         internal const double MetersToMillimeters = 1000.0;
         internal const double MetersToKilometers = 1.0/1000.0;
@@ -121,7 +119,7 @@ namespace LORDATIX.Units.Categories
         private const double MileToUsFoot = 5279.98944;
         internal const double MilesToMeters = 1609.344;
         internal const double MilesToKM = 1.609344;
-        private const double MilesToMillimeters = 1609.344 * 1000.0;
+        private const double MilesToMillimeters = MilesToMeters * 1000.0;
 
 
         
@@ -348,9 +346,7 @@ namespace LORDATIX.Units.Categories
             }
             else if (aiOldUnit == eUnit.Millimeters && aiNewUnit == eUnit.Mils)
             {
-                // 1 mm = 39.3700787 mils. MtoIn happens to carry the same number, so it is reused
-                // here.
-                lfScaleValue = MtoIn;
+                lfScaleValue = MillimeterToMil;
             }
             // Mils
             else if (aiOldUnit == eUnit.Mils && aiNewUnit == eUnit.Inches)
