@@ -22,13 +22,13 @@ namespace LORDATIX.Units.Categories
         private const double KilopascalToMegapascal = 0.001;
         private const double KilopascalToKsi = 0.00014503774389728312;
         private const double KilopascalToPsi = 0.1450377438972831;
-        private const double KilopascalToMegaNewtonPerSquareMeter = 0.001;
+        private const double KilopascalToMegaNewtonPerSquareMeter = KilopascalToMegapascal;
         private const double KsiToKilopascal = 6894.757;
         private const double KsiToMegapascal = 6.894757;
         private const double KsiToPsi = 1000.0;
-        private const double MegaNewtonPerSquareMeterToKilopascal = 1000.0;
+        private const double MegaNewtonPerSquareMeterToKilopascal = MegapascalToKiloPascal;
         private const double MegaNewtonPerSquareMeterToMegaPascal = 1.0;
-        private const double MegaNewtonPerSquareMeterToPsi = 145.0377438972831;
+        private const double MegaNewtonPerSquareMeterToPsi = MegapascalToPsi;
         internal const double MegapascalToPsi = 145.0377438972831;
         private const double MegapascalToKiloPascal = 1000.0;
         private const double MegapascalToKsi = 0.1450377438972831;
